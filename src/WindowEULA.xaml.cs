@@ -38,9 +38,7 @@ namespace ZALDETIA.FDE.Licensing
                 TextRange textRange = new TextRange(_textBlockEULA.Document.ContentStart, _textBlockEULA.Document.ContentEnd);
                 using (FileStream fs = File.Open(_eulaPath, FileMode.Open))
                 {
-                    // This check is case-sensitive, so a file ending in .RTF is loaded as plain
-                    // text.
-                    if (_eulaPath.EndsWith(".rtf"))
+                    if (_eulaPath.ToUpper().EndsWith(".RTF"))
                         textRange.Load(fs, DataFormats.Rtf);
                     else
                         textRange.Load(fs, DataFormats.Text);
