@@ -128,7 +128,6 @@ namespace ZALDETIA.FDE.Licensing.Tests
                 Assert.Contains("licenses.test", find(form, "labelServer").Text);
                 Assert.Single(answering(((Button)find(form, "buttonCheckout")).PerformClick));
                 Assert.False(form.IsLicensed);
-                answering(form.Close, DialogResult.Cancel);
             }
         }
     }
