@@ -9,8 +9,7 @@ namespace ZALDETIA.FDE.Licensing.Tests
         [Fact]
         public void propertiesFileIsCreatedReadAndRestored()
         {
-            string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-            Directory.CreateDirectory(folder);
+            string folder = FormOptionsTests.newFolder();
             string fileName = Path.Combine(folder, "FLCDataExtractorProperties.xml");
 
             Assert.Equal("7", new FDEProperties(folder).getProperty("UpdateTimeout"));

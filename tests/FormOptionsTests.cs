@@ -33,7 +33,7 @@ namespace ZALDETIA.FDE.Licensing.Tests
             return captions;
         }
 
-        private static string newFolder()
+        internal static string newFolder()
         {
             string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
             Directory.CreateDirectory(folder);
