@@ -35,7 +35,7 @@ namespace ZALDETIA.FDE.Licensing
             try
             {
                 // Loading into the whole document range replaces any text loaded earlier.
-                TextRange textRange = new TextRange(_textBlockEULA.Document.ContentStart, _textBlockEULA.Document.ContentEnd);
+                TextRange textRange = new TextRange(_richTextBoxEULA.Document.ContentStart, _richTextBoxEULA.Document.ContentEnd);
                 using (FileStream fs = File.Open(_eulaPath, FileMode.Open))
                 {
                     if (_eulaPath.ToUpper().EndsWith(".RTF"))
