@@ -60,9 +60,7 @@ namespace ZALDETIA.FDE.Licensing
         {
             if (propertyName.Equals("UpdateURL"))
             {
-                // The format argument is empty, so the address ends in "FLCDataExtractUtil/".
-                this.addPropertyNode("UpdateURL",
-                    string.Format("http://updates.example/FLCDataExtractUtil{0}/", ""));
+                this.addPropertyNode("UpdateURL", "http://updates.example/FLCDataExtractUtil/");
             }
             else if (propertyName.Equals("UpdateTimeout"))
             {
